@@ -26,7 +26,7 @@ public class CanvasPause : MonoBehaviour
     //method called when player click continue button
     public void OnClickPlay()
     {
-        //if sonHasPaused = true stylPlay.UnPause(); else nothing
+        //if songPaused = true firstAudioSource.UnPause(); else nothing
         if(GameManager.instance.songPaused){
             GameManager.instance.firstAudioSource.UnPause();
             GameManager.instance.songPaused = false;
@@ -44,7 +44,7 @@ public class CanvasPause : MonoBehaviour
     public void OnClickReplay()
     {
 
-        //if sonHasPaused = true music unpause peviously then stop and play; else just stop and play
+        //if songPaused = true music unpause peviously then stop and play; else just stop and play
         if(GameManager.instance.songPaused){
             // Stop then Play restarts the song from the start.
             GameManager.instance.firstAudioSource.Stop();
@@ -66,7 +66,7 @@ public class CanvasPause : MonoBehaviour
     //method called when player click menu Button
     public void OnClickMenu()
     {
-        //stop firstaudiomixer anyway 
+        //stop firstAudioSource anyway 
         GameManager.instance.firstAudioSource.Stop();
         CanvasManager.instance.SetState(State.MENU);
     }

@@ -21,7 +21,7 @@ public class CanvasPlay : MonoBehaviour
     // Runs once per frame
     void Update()
     {
-        //if callENding is equal to true, bar Drain
+        //if callEnding is equal to true, bar Drain
         if (GameManager.instance.callEnding)
         {
             //slow the Progress Bar everytime time by second
